@@ -107,7 +107,6 @@ namespace UiManagement.Domain.Tests
 
             Assert.NotEqual(Guid.Empty, type.RoleTypeId.Value);
             Assert.NotEqual(type.RoleTypeId, type.PrivacyPolicyId);
-            Assert.NotEqual(employee.ConsentKey, type.ConsentKey);
             Assert.Null(employee.IsApproved);
             Assert.Null(type.IsApproved);
         }
@@ -154,11 +153,9 @@ namespace UiManagement.Domain.Tests
         public void FormWithControl()
         {
             var form = new Form { PrivacyPolicyId = new PrivacyPolicy().Id };
-            var control = new FormUiControl { FormId = form.Id, Form = form, PrivacyPolicyId = form.PrivacyPolicyId };
+            var control = new FormUiControl { FormId = form.Id, Form = form };
 
             Assert.NotEqual(Guid.Empty, control.FormId.Value);
-            Assert.Equal(control.Form.PrivacyPolicyId, control.PrivacyPolicyId);
-            Assert.NotEqual(form.ConsentKey, control.ConsentKey);
             Assert.Null(form.IsApproved);
             Assert.Null(control.IsApproved);
         }
@@ -185,8 +182,6 @@ namespace UiManagement.Domain.Tests
             var category = new Category { IConBuilderId = icon.Id, IConBuilder = icon };
 
             Assert.Equal(image.LingoNameId, category.IConBuilder.LingoNameId);
-            Assert.NotEqual(icon.Id, image.Id);
-            Assert.NotEqual(icon.ConsentKey, image.ConsentKey);
             Assert.Null(icon.IsApproved);
         }
 

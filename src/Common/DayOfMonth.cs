@@ -103,8 +103,9 @@ namespace UiManagement.Domain.Entities.Common
         #endregion IsLock
 
         /// <summary>
-        /// Default ConsentKey for DayOfMonth. DayOfWeek and DayOfYear use 148242 and 148243.
+        /// Default ConsentKey for DayOfMonth. It is 148241, one below DayOfWeek's 148242 and
+        /// DayOfYear's 148243.
         /// </summary>
-        public int ConsentKey { get; set; } = 148750;
+        public int ConsentKey { get; set; } = 148241;
     }
 }

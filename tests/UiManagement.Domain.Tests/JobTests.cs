@@ -97,6 +97,7 @@ namespace UiManagement.Domain.Tests
             var links = new[] { log.PerformedByEmployeeId, log.PerformedByUserId, log.DayOfYearId, log.MonthOfYearId, log.DayOfMonthId, log.DayOfWeekId, log.HourOfDayId, log.MinOfHourId };
             Assert.DoesNotContain(Guid.Empty, links.Select(link => link.Value));
             Assert.Equal(links.Length, links.Distinct().Count());
+            Assert.Equal(new[] { 148241, 148242, 148243 }, new[] { new DayOfMonth().ConsentKey, new Entities.Common.DayOfWeek().ConsentKey, new DayOfYear().ConsentKey });
         }
 
         [Fact]
